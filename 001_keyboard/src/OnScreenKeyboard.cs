@@ -27,11 +27,10 @@ namespace keyboard
                 Process[] TabTipProcess = Process.GetProcessesByName(Path.GetFileNameWithoutExtension("TabTip"));
                 foreach (Process p in TabTipProcess)
                 {
-                    // Closekeyboard only queues a background task and returns before the processes
-                    // end, so the new keyboard may start while old copies are still exiting. Each
-                    // call ends every TabTip process, so one call per running copy repeats the
-                    // same work.
-                    Closekeyboard();
+                    // Each old copy is ended here and waited for, so none is left running, and no
+                    // queued kill can end the new keyboard started below.
+                    p.Kill();
+                    p.WaitForExit();
                 }
 
                 string filePath = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles);
@@ -45,7 +44,7 @@ namespace keyboard
                 }
                 if (filePath != null)
                 {
-                    TabTipPath = Path.Combine(filePath, "microsoft shared\\ink\\TabTip.exe");
+                    TabTipPath = Path.Combine(filePath, "microsoft shared", "ink", "TabTip.exe");
                 }
                 else
                     return;

@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
 
+// log4net reads its loggers from App.config (CountDemo.exe.config beside the exe).
+[assembly: log4net.Config.XmlConfigurator]
+
 namespace CountDemo
 {
     /// <summary>

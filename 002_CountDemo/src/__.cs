@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace CountDemo
@@ -94,7 +95,8 @@ namespace CountDemo
         }
         /// <summary>
         /// time is in milliseconds; 3000 closes the window about three seconds after it appears. A
-        /// value of zero or less makes the timer constructor throw, which is logged here.
+        /// value of zero or less makes the timer constructor throw, which Openwindow logs; the window
+        /// stays open.
         /// </summary>
         public static void Automatically(string name, string name1, int time)
         {
@@ -152,7 +154,7 @@ namespace CountDemo
                 if (state == 1)
                 {
                     // The icons load from the bimpng folder beside the executable.
-                    Pox1.BackgroundImage = new Bitmap(Application.StartupPath + @"\bimpng\voice.png");
+                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "voice.png"));
                     Bx0.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
@@ -168,7 +170,7 @@ namespace CountDemo
                 }
                 if (state == 2)
                 {
-                    Pox1.BackgroundImage = new Bitmap(Application.StartupPath + @"\bimpng\expired.png");
+                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "expired.png"));
                     Bx0.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
@@ -184,7 +186,7 @@ namespace CountDemo
                 }
                 if (state == 3)
                 {
-                    Pox1.BackgroundImage = new Bitmap(Application.StartupPath + @"\bimpng\error.png");
+                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "error.png"));
                     Bx0.BackColor = Color.Red;
                     Xpanel1.BackColor = Color.Red;
                     Xpanel1.BackColor = Color.Red;
@@ -201,7 +203,7 @@ namespace CountDemo
                 {
                     // Shown before the timer starts, so the countdown measures time on screen.
                     this.Show();
-                    Pox1.BackgroundImage = new Bitmap(Application.StartupPath + @"\bimpng\search.png");
+                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "search.png"));
                     Bx0.BackColor = Color.DarkOrange;
                     Xpanel1.BackColor = Color.DarkOrange;
                     Xpanel1.BackColor = Color.Transparent;
@@ -221,7 +223,7 @@ namespace CountDemo
                 }
                 if (state == 5)
                 {
-                    Pox1.BackgroundImage = new Bitmap(Application.StartupPath + @"\bimpng\Network.png");
+                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "Network.png"));
                     Bx0.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
@@ -234,8 +236,9 @@ namespace CountDemo
                     Xlogerrors(titlealue + contentalue);
                 }
             }
-            catch
+            catch (Exception s)
             {
+                Xloginformation("错误" + s.Message);
             }
         }
         /// <summary>

@@ -142,7 +142,7 @@ namespace DaltaVio
             {
                 // Opens the system on-screen keyboard. It does not block, and range, type and
                 // decimal settings are not applied.
-                global::keyboard.key.Openkeyboard();
+                global::keyboard.OnScreenKeyboard.Openkeyboard();
             }
         }
 

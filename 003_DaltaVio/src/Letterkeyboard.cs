@@ -23,7 +23,21 @@ namespace DaltaVio
         {
             tt = (KenText)inTxt;
             NumTxt.Text = tt.Text;
-            
+            Location = Beside(this, tt);
+
+            this.ActiveControl = NumTxt;
+            // The caret goes to the end so new keys append to the copied text.
+            NumTxt.Select(NumTxt.TextLength, 0);
+            NumTxt.ScrollToCaret();
+            Lettercase();
+        }
+
+        /// <summary>
+        /// Where a keyboard form opens beside the field tt: at the field's left edge, moved left
+        /// so as not to pass the screen's right edge, below the field, or above it near the bottom.
+        /// </summary>
+        internal static Point Beside(Form form, KenText tt)
+        {
             Point p = new Point(0, 0);
             p = tt.PointToScreen(p);
 
@@ -31,11 +45,11 @@ namespace DaltaVio
             int y = p.Y;
 
 
-            Rectangle bounds = Screen.GetBounds(this);
+            Rectangle bounds = Screen.GetBounds(form);
             int maxX = bounds.Width;//屏幕宽度
             int maxY = bounds.Height;//屏幕高度
-            int selfWidth = this.Width;
-            int selfHeight = this.Height;
+            int selfWidth = form.Width;
+            int selfHeight = form.Height;
             int setX = 0;
             int setY = 0;
             // Example: on a screen 1024 wide with a form 667 wide, anX is 357, so a field at x =
@@ -64,13 +78,7 @@ namespace DaltaVio
             {
                 setY = y - selfHeight;
             }
-            Location = new Point(setX, setY);
-
-            this.ActiveControl = NumTxt;
-            // The caret goes to the end so new keys append to the copied text.
-            NumTxt.Select(NumTxt.TextLength, 0);
-            NumTxt.ScrollToCaret();
-            Lettercase();
+            return new Point(setX, setY);
         }
       
         /// <summary>
@@ -118,9 +126,9 @@ namespace DaltaVio
                 }
                 else 
                 {
-                    // Braces make SendKeys type the character literally, so "." or "+" is not read
-                    // as a command; "{q}" upper-cases to "{Q}".
-                    temp = "{" + button.Text + "}";
+                    // No key's text is a SendKeys command character (+ ^ % ~ ( ) { } [ ]), so the
+                    // text is sent as it is; "q" upper-cases to "Q".
+                    temp = button.Text;
                 }
                if (Uper == true) 
                 {
