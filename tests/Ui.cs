@@ -42,9 +42,9 @@ static class Ui
             }
             finally
             {
-                // The programs dispose no dialog that they close. Mono's finalizer of such a
-                // dialog lays out its owner, which may be finalized already, and ends the
-                // process; so every window seen is disposed here, dialogs before their owners.
+                // Mono's finalizer of a window left undisposed lays out its owner, which may be
+                // finalized already, and ends the process; so every window seen is disposed
+                // here, dialogs before their owners.
                 foreach (Form form in seen.AsEnumerable().Reverse().Concat(Application.OpenForms.Cast<Form>().ToList()))
                     form.Dispose();
                 seen.Clear();

@@ -28,9 +28,21 @@ namespace keyboard
                 foreach (Process p in TabTipProcess)
                 {
                     // Each old copy is ended here and waited for, so none is left running, and no
-                    // queued kill can end the new keyboard started below.
-                    p.Kill();
-                    p.WaitForExit();
+                    // queued kill can end the new keyboard started below. A copy that has exited
+                    // already is passed over.
+                    try
+                    {
+                        p.Kill();
+                        p.WaitForExit();
+                    }
+                    catch
+                    {
+
+                    }
+                    finally
+                    {
+                        p.Dispose();
+                    }
                 }
 
                 string filePath = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles);
@@ -58,7 +70,7 @@ namespace keyboard
                     };
                     if (info != null)
                     {
-                        Process.Start(info);
+                        Process.Start(info)?.Dispose();
                     }
                 }
             }
@@ -100,15 +112,26 @@ namespace keyboard
             try
             {
                 // The kill runs on a thread-pool task so the caller is not blocked by WaitForExit.
-                // Exceptions thrown inside the task are not caught by the surrounding catch.
+                // A copy that has exited already, or that another call is ending, is passed over,
+                // so the rest are still ended, and each is disposed.
                 Task task = new Task(() =>
                 {
                     Process[] TabTipProcess = Process.GetProcessesByName(Path.GetFileNameWithoutExtension("TabTip"));
                     foreach (Process p in TabTipProcess)
                     {
-                        p.Kill();
-                        p.WaitForExit();
-                        p.Dispose();
+                        try
+                        {
+                            p.Kill();
+                            p.WaitForExit();
+                        }
+                        catch
+                        {
+
+                        }
+                        finally
+                        {
+                            p.Dispose();
+                        }
                     }
                 });
                 task.Start();

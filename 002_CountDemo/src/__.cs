@@ -157,23 +157,24 @@ namespace CountDemo
                     Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "voice.png"));
                     Bx0.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
-                    Xpanel1.BackColor = Color.SpringGreen;
+                    Xpanel2.BackColor = Color.SpringGreen;
                     Xm1.BackColor = Color.IndianRed;
                     Xm2.BackColor = Color.IndianRed;
                     bxo1.Text = titlealue + ":";
                     // The ":" is appended to the body text as well as the title.
                     bxo2.Text = contentalue + ":";
                     // ShowDialog blocks until a button closes the window, so the log entry below
-                    // is written after the user answers.
+                    // is written after the user answers; the closed dialog is then disposed.
                     ShowDialog();
                     Xlogerrors(titlealue + contentalue);
+                    Dispose();
                 }
                 if (state == 2)
                 {
                     Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "expired.png"));
                     Bx0.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
-                    Xpanel1.BackColor = Color.SpringGreen;
+                    Xpanel2.BackColor = Color.SpringGreen;
                     Xm1.BackColor = Color.IndianRed;
                     Xm2.Visible = false;
                     // With the second button hidden, the remaining one moves to the middle of the
@@ -189,7 +190,7 @@ namespace CountDemo
                     Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "error.png"));
                     Bx0.BackColor = Color.Red;
                     Xpanel1.BackColor = Color.Red;
-                    Xpanel1.BackColor = Color.Red;
+                    Xpanel2.BackColor = Color.Red;
                     Xm1.BackColor = Color.SpringGreen;
                     Xm2.Visible = false;
                     Xm1.Location = new Point(200, 5);
@@ -206,7 +207,7 @@ namespace CountDemo
                     Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "search.png"));
                     Bx0.BackColor = Color.DarkOrange;
                     Xpanel1.BackColor = Color.DarkOrange;
-                    Xpanel1.BackColor = Color.Transparent;
+                    Xpanel2.BackColor = Color.Transparent;
                     Xm1.Visible = false;
                     Xm2.Visible = false;
 
@@ -226,7 +227,7 @@ namespace CountDemo
                     Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "Network.png"));
                     Bx0.BackColor = Color.SpringGreen;
                     Xpanel1.BackColor = Color.SpringGreen;
-                    Xpanel1.BackColor = Color.SpringGreen;
+                    Xpanel2.BackColor = Color.SpringGreen;
                     Xm1.BackColor = Color.IndianRed;
                     Xm1.Text = "重连";
                     Xm2.BackColor = Color.IndianRed;
@@ -234,6 +235,7 @@ namespace CountDemo
                     bxo2.Text = contentalue + ":";
                     ShowDialog();
                     Xlogerrors(titlealue + contentalue);
+                    Dispose();
                 }
             }
             catch (Exception s)

@@ -478,6 +478,7 @@ namespace DaltaVio
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1904, 761);
             this.Controls.Add(this.kenText18);
             this.Controls.Add(this.kenText17);

@@ -121,7 +121,7 @@ namespace DaltaVio
                         break;
                 }
                 // A new keypad is created on every click. ShowDialog blocks until it closes, and
-                // the keypad writes back through inTxt.
+                // the keypad writes back through inTxt; the closed keypad is then disposed.
                 KeybordNum keybordNum = new KeybordNum();
                 keybordNum.minVal = _minValue;
                 keybordNum.maxVal = _maxValue;
@@ -129,6 +129,7 @@ namespace DaltaVio
                 keybordNum.numervalue = key;
                 keybordNum.Keepfigures = retaindecimal;
                 keybordNum.ShowDialog();
+                keybordNum.Dispose();
             }
             // These are separate ifs, but keyboardmode holds one value, so only one branch runs
             // per click.
@@ -137,6 +138,7 @@ namespace DaltaVio
                 Letterkeyboard Letterkeyboard = new Letterkeyboard();
                 Letterkeyboard.inTxt = this;//赋值
                 Letterkeyboard.ShowDialog();
+                Letterkeyboard.Dispose();
             }
             if (keyboardmode == keyboard.Writekeyboard)
             {
