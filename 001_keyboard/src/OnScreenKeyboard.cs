@@ -39,10 +39,7 @@ namespace keyboard
                     {
 
                     }
-                    finally
-                    {
-                        p.Dispose();
-                    }
+                    p.Dispose();
                 }
 
                 string filePath = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles);
@@ -128,10 +125,7 @@ namespace keyboard
                         {
 
                         }
-                        finally
-                        {
-                            p.Dispose();
-                        }
+                        p.Dispose();
                     }
                 });
                 task.Start();
