@@ -41,29 +41,21 @@ public class KeyboardTests : IDisposable
         }
     }
 
-    static bool Until(Func<bool> done)
-    {
-        var clock = Stopwatch.StartNew();
-        while (!done() && clock.ElapsedMilliseconds < 5000)
-            System.Threading.Thread.Sleep(50);
-        return done();
-    }
-
     [Fact]
     public void Openkeyboard_starts_one_keyboard_and_Shutdownkeyboard_closes_it()
     {
         OnScreenKeyboard.Openkeyboard();
-        Assert.True(Until(() => Keyboards().Length == 1));
+        Assert.True(Ui.Until(() => Keyboards().Length == 1));
 
         OnScreenKeyboard.Shutdownkeyboard();
-        Assert.True(Until(() => Keyboards().Length == 0));
+        Assert.True(Ui.Until(() => Keyboards().Length == 0));
     }
 
     [Fact]
     public void Openkeyboard_again_leaves_exactly_one_new_keyboard()
     {
         OnScreenKeyboard.Openkeyboard();
-        Assert.True(Until(() => Keyboards().Length == 1));
+        Assert.True(Ui.Until(() => Keyboards().Length == 1));
         int first = Keyboards().Single();
 
         OnScreenKeyboard.Openkeyboard();
@@ -79,10 +71,10 @@ public class KeyboardTests : IDisposable
         string tabTip = Path.Combine("microsoft shared", "ink", "TabTip.exe");
         Process.Start(tabTip);
         Process.Start(tabTip);
-        Assert.True(Until(() => Keyboards().Length == 2));
+        Assert.True(Ui.Until(() => Keyboards().Length == 2));
 
         OnScreenKeyboard.Closekeyboard();
-        Assert.True(Until(() => Keyboards().Length == 0));
+        Assert.True(Ui.Until(() => Keyboards().Length == 0));
     }
 
     [Fact]
@@ -103,6 +95,6 @@ public class KeyboardTests : IDisposable
             form.Show();
             Ui.Tap(Ui.Find(form, "kenText4"));
         });
-        Assert.True(Until(() => Keyboards().Length == 1));
+        Assert.True(Ui.Until(() => Keyboards().Length == 1));
     }
 }
