@@ -10,11 +10,11 @@ public class PopupTests
     {
         Ui.Run(() =>
         {
-            Ui.Later(() => Ui.Click<弹窗>("Xm1"));
+            Ui.Later(() => Ui.Click<弹窗>("Confirmbutton"));
             Assert.True(弹窗.Confirm("确认", "是否保存"));
-            Ui.Later(() => Ui.Click<弹窗>("Xm2"));
+            Ui.Later(() => Ui.Click<弹窗>("Cancelbutton"));
             Assert.False(弹窗.Confirm("确认", "是否保存"));
-            Ui.Later(() => Ui.Click<弹窗>("Bx0"));
+            Ui.Later(() => Ui.Click<弹窗>("Closebutton"));
             Assert.False(弹窗.Confirm("确认", "是否保存"));
         });
     }
@@ -24,7 +24,7 @@ public class PopupTests
     {
         Ui.Run(() =>
         {
-            Ui.Later(() => Ui.Open<弹窗>() != null && Ui.Find(Ui.Open<弹窗>(), "Xm1").Text == "重连" && Ui.Click<弹窗>("Xm1"));
+            Ui.Later(() => Ui.Open<弹窗>() != null && Ui.Find(Ui.Open<弹窗>(), "Confirmbutton").Text == "重连" && Ui.Click<弹窗>("Confirmbutton"));
             Assert.True(弹窗.Network("网络", "连接已断开"));
         });
     }
@@ -37,20 +37,20 @@ public class PopupTests
             弹窗.Remind("提醒", "数据已过期");
             Assert.True(Ui.Until(() => Ui.Open<弹窗>() != null));
             弹窗 remind = Ui.Open<弹窗>();
-            Assert.Equal(Color.SpringGreen, Ui.Find(remind, "Xpanel1").BackColor);
-            Assert.NotNull(((PictureBox)Ui.Find(remind, "Pox1")).BackgroundImage);
-            Assert.False(Ui.Find(remind, "Xm2").Visible);
-            Assert.Equal(new Point(200, 5), Ui.Find(remind, "Xm1").Location);
-            ((Button)Ui.Find(remind, "Xm1")).PerformClick();
+            Assert.Equal(Color.SpringGreen, Ui.Find(remind, "Titlepanel").BackColor);
+            Assert.NotNull(((PictureBox)Ui.Find(remind, "Iconbox")).BackgroundImage);
+            Assert.False(Ui.Find(remind, "Cancelbutton").Visible);
+            Assert.Equal(new Point(200, 5), Ui.Find(remind, "Confirmbutton").Location);
+            ((Button)Ui.Find(remind, "Confirmbutton")).PerformClick();
             Assert.True(Ui.Until(() => Ui.Open<弹窗>() == null));
 
             弹窗.Fault("故障", "通讯失败");
             Assert.True(Ui.Until(() => Ui.Open<弹窗>() != null));
             弹窗 fault = Ui.Open<弹窗>();
-            Assert.Equal(Color.Red, Ui.Find(fault, "Xpanel1").BackColor);
-            Assert.Equal("关闭", Ui.Find(fault, "Xm1").Text);
-            Assert.False(Ui.Find(fault, "Xm2").Visible);
-            ((Button)Ui.Find(fault, "Xm1")).PerformClick();
+            Assert.Equal(Color.Red, Ui.Find(fault, "Titlepanel").BackColor);
+            Assert.Equal("关闭", Ui.Find(fault, "Confirmbutton").Text);
+            Assert.False(Ui.Find(fault, "Cancelbutton").Visible);
+            ((Button)Ui.Find(fault, "Confirmbutton")).PerformClick();
             Assert.True(Ui.Until(() => Ui.Open<弹窗>() == null));
         });
     }
@@ -78,7 +78,7 @@ public class PopupTests
         Ui.Run(() =>
         {
             string before = Ui.Log("loginfo");
-            Ui.Later(() => Ui.Click<弹窗>("Xm2"));
+            Ui.Later(() => Ui.Click<弹窗>("Cancelbutton"));
             弹窗.Confirm("记录", "标题和内容");
             Assert.Contains("记录标题和内容", Ui.Log("logerror"));
             Assert.Contains("成功弹窗取消按钮按下", Ui.Log("loginfo").Substring(before.Length));

@@ -11,19 +11,19 @@ namespace CountDemo
         /// Shared by every pop-up: each entry point overwrites these before opening a window, and
         /// the buttons write the result back here.
         /// </summary>
-        private static bool Xreturn;
-        private static string titlealue;
-        private static string contentalue;
+        private static bool result;
+        private static string titlevalue;
+        private static string contentvalue;
         private static int state;
         private static int Time;
-        private Label bxo2;
-        private Button Xm1;
-        private Button Xm2;
-        private Button Bx0;
-        private PictureBox Pox1;
-        private Label bxo1;
-        private Panel Xpanel1;
-        private Panel Xpanel2;
+        private Label Contentlabel;
+        private Button Confirmbutton;
+        private Button Cancelbutton;
+        private Button Closebutton;
+        private PictureBox Iconbox;
+        private Label Titlelabel;
+        private Panel Titlepanel;
+        private Panel Buttonpanel;
 
         private readonly log4net.ILog Logerrors = log4net.LogManager.GetLogger("logerror");
 
@@ -38,59 +38,59 @@ namespace CountDemo
         /// Shows a modal yes/no window and returns true only when the confirm button closed it; the
         /// close button, the cancel button or an exception return false.
         /// </summary>
-        public static bool Confirm(string name, string name1)
+        public static bool Confirm(string title, string content)
         {
             try
             {
                 // Reset first so that a failure before the window opens reports "no".
-                Xreturn = false;
+                result = false;
                 state = 1;
-                titlealue = name;
-                contentalue = name1;
+                titlevalue = title;
+                contentvalue = content;
                 弹窗 xiaoxi2 = new 弹窗();
                 xiaoxi2.Popupwindow();
             }
             catch (Exception s)
             {
-                Xloginformation("错误" + s.Message);
+                Writeinfo("错误" + s.Message);
             }
-            return Xreturn;
+            return result;
         }
         /// <summary>
         /// Reminder with a single button; it is shown modelessly, so this returns as soon as the
         /// window appears.
         /// </summary>
-        public static void Remind(string name, string name1)
+        public static void Remind(string title, string content)
         {
             try
             {
-                Xreturn = false;
+                result = false;
                 state = 2;
-                titlealue = name;
-                contentalue = name1;
+                titlevalue = title;
+                contentvalue = content;
 
                 弹窗 xiaoxi2 = new 弹窗();
                 xiaoxi2.Popupwindow();
             }
             catch (Exception s)
             {
-                Xloginformation("错误" + s.Message);
+                Writeinfo("错误" + s.Message);
             }
         }
-        public static void Fault(string name, string name1)
+        public static void Fault(string title, string content)
         {
             try
             {
-                Xreturn = false;
+                result = false;
                 state = 3;
-                titlealue = name;
-                contentalue = name1;
+                titlevalue = title;
+                contentvalue = content;
                 弹窗 xiaoxi2 = new 弹窗();
                 xiaoxi2.Popupwindow();
             }
             catch (Exception s)
             {
-                Xloginformation("错误" + s.Message);
+                Writeinfo("错误" + s.Message);
             }
         }
         /// <summary>
@@ -98,43 +98,43 @@ namespace CountDemo
         /// value of zero or less makes the timer constructor throw, which Openwindow logs; the window
         /// stays open.
         /// </summary>
-        public static void Automatically(string name, string name1, int time)
+        public static void Automatically(string title, string content, int time)
         {
             try
             {
-                Xreturn = false;
+                result = false;
                 state = 4;
-                titlealue = name;
-                contentalue = name1;
+                titlevalue = title;
+                contentvalue = content;
                 Time = time;
                 弹窗 xiaoxi2 = new 弹窗();
                 xiaoxi2.Popupwindow();
             }
             catch (Exception s)
             {
-                Xloginformation("错误" + s.Message);
+                Writeinfo("错误" + s.Message);
             }
         }
         /// <summary>
         /// Modal like Confirm; true means the reconnect button was pressed.
         /// </summary>
-        public static bool Network(string name, string name1)
+        public static bool Network(string title, string content)
         {
             try
             {
-                Xreturn = false;
+                result = false;
                 state = 5;
-                titlealue = name;
-                contentalue = name1;
+                titlevalue = title;
+                contentvalue = content;
 
                 弹窗 xiaoxi2 = new 弹窗();
                 xiaoxi2.Popupwindow();
             }
             catch (Exception s)
             {
-                Xloginformation("错误" + s.Message);
+                Writeinfo("错误" + s.Message);
             }
-            return Xreturn;
+            return result;
         }
         private void Popupwindow()
         {
@@ -154,100 +154,100 @@ namespace CountDemo
                 if (state == 1)
                 {
                     // The icons load from the bimpng folder beside the executable.
-                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "voice.png"));
-                    Bx0.BackColor = Color.SpringGreen;
-                    Xpanel1.BackColor = Color.SpringGreen;
-                    Xpanel2.BackColor = Color.SpringGreen;
-                    Xm1.BackColor = Color.IndianRed;
-                    Xm2.BackColor = Color.IndianRed;
-                    bxo1.Text = titlealue + ":";
+                    Iconbox.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "voice.png"));
+                    Closebutton.BackColor = Color.SpringGreen;
+                    Titlepanel.BackColor = Color.SpringGreen;
+                    Buttonpanel.BackColor = Color.SpringGreen;
+                    Confirmbutton.BackColor = Color.IndianRed;
+                    Cancelbutton.BackColor = Color.IndianRed;
+                    Titlelabel.Text = titlevalue + ":";
                     // The ":" is appended to the body text as well as the title.
-                    bxo2.Text = contentalue + ":";
+                    Contentlabel.Text = contentvalue + ":";
                     // ShowDialog blocks until a button closes the window, so the log entry below
                     // is written after the user answers; the closed dialog is then disposed.
                     ShowDialog();
-                    Xlogerrors(titlealue + contentalue);
+                    Writeerror(titlevalue + contentvalue);
                     Dispose();
                 }
                 if (state == 2)
                 {
-                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "expired.png"));
-                    Bx0.BackColor = Color.SpringGreen;
-                    Xpanel1.BackColor = Color.SpringGreen;
-                    Xpanel2.BackColor = Color.SpringGreen;
-                    Xm1.BackColor = Color.IndianRed;
-                    Xm2.Visible = false;
+                    Iconbox.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "expired.png"));
+                    Closebutton.BackColor = Color.SpringGreen;
+                    Titlepanel.BackColor = Color.SpringGreen;
+                    Buttonpanel.BackColor = Color.SpringGreen;
+                    Confirmbutton.BackColor = Color.IndianRed;
+                    Cancelbutton.Visible = false;
                     // With the second button hidden, the remaining one moves to the middle of the
                     // 517-wide button bar.
-                    Xm1.Location = new Point(200, 5);
-                    bxo1.Text = titlealue + ":";
-                    bxo2.Text = contentalue + ":";
+                    Confirmbutton.Location = new Point(200, 5);
+                    Titlelabel.Text = titlevalue + ":";
+                    Contentlabel.Text = contentvalue + ":";
                     this.Show();
-                    Xlogerrors(titlealue + contentalue);
+                    Writeerror(titlevalue + contentvalue);
                 }
                 if (state == 3)
                 {
-                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "error.png"));
-                    Bx0.BackColor = Color.Red;
-                    Xpanel1.BackColor = Color.Red;
-                    Xpanel2.BackColor = Color.Red;
-                    Xm1.BackColor = Color.SpringGreen;
-                    Xm2.Visible = false;
-                    Xm1.Location = new Point(200, 5);
-                    Xm1.Text = "关闭";
-                    bxo1.Text = titlealue + ":";
-                    bxo2.Text = contentalue + ":";
+                    Iconbox.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "error.png"));
+                    Closebutton.BackColor = Color.Red;
+                    Titlepanel.BackColor = Color.Red;
+                    Buttonpanel.BackColor = Color.Red;
+                    Confirmbutton.BackColor = Color.SpringGreen;
+                    Cancelbutton.Visible = false;
+                    Confirmbutton.Location = new Point(200, 5);
+                    Confirmbutton.Text = "关闭";
+                    Titlelabel.Text = titlevalue + ":";
+                    Contentlabel.Text = contentvalue + ":";
                     this.Show();
-                    Xlogerrors(titlealue + contentalue);
+                    Writeerror(titlevalue + contentvalue);
                 }
                 if (state == 4)
                 {
                     // Shown before the timer starts, so the countdown measures time on screen.
                     this.Show();
-                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "search.png"));
-                    Bx0.BackColor = Color.DarkOrange;
-                    Xpanel1.BackColor = Color.DarkOrange;
-                    Xpanel2.BackColor = Color.Transparent;
-                    Xm1.Visible = false;
-                    Xm2.Visible = false;
+                    Iconbox.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "search.png"));
+                    Closebutton.BackColor = Color.DarkOrange;
+                    Titlepanel.BackColor = Color.DarkOrange;
+                    Buttonpanel.BackColor = Color.Transparent;
+                    Confirmbutton.Visible = false;
+                    Cancelbutton.Visible = false;
 
-                    bxo1.Text = titlealue + ":";
-                    bxo2.Text = contentalue + ":";
-                    Xlogerrors(titlealue + contentalue);
+                    Titlelabel.Text = titlevalue + ":";
+                    Contentlabel.Text = contentvalue + ":";
+                    Writeerror(titlevalue + contentvalue);
                     // System.Timers.Timer raises Elapsed on a thread-pool thread, not the UI
                     // thread.
-                    System.Timers.Timer ci = new System.Timers.Timer(Time);
-                    ci.Elapsed += new System.Timers.ElapsedEventHandler(ShowRecv);
+                    System.Timers.Timer timer = new System.Timers.Timer(Time);
+                    timer.Elapsed += new System.Timers.ElapsedEventHandler(Closewindow);
                     // Fires once only.
-                    ci.AutoReset = false;
-                    ci.Enabled = true;
+                    timer.AutoReset = false;
+                    timer.Enabled = true;
                 }
                 if (state == 5)
                 {
-                    Pox1.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "Network.png"));
-                    Bx0.BackColor = Color.SpringGreen;
-                    Xpanel1.BackColor = Color.SpringGreen;
-                    Xpanel2.BackColor = Color.SpringGreen;
-                    Xm1.BackColor = Color.IndianRed;
-                    Xm1.Text = "重连";
-                    Xm2.BackColor = Color.IndianRed;
-                    bxo1.Text = titlealue + ":";
-                    bxo2.Text = contentalue + ":";
+                    Iconbox.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "bimpng", "Network.png"));
+                    Closebutton.BackColor = Color.SpringGreen;
+                    Titlepanel.BackColor = Color.SpringGreen;
+                    Buttonpanel.BackColor = Color.SpringGreen;
+                    Confirmbutton.BackColor = Color.IndianRed;
+                    Confirmbutton.Text = "重连";
+                    Cancelbutton.BackColor = Color.IndianRed;
+                    Titlelabel.Text = titlevalue + ":";
+                    Contentlabel.Text = contentvalue + ":";
                     ShowDialog();
-                    Xlogerrors(titlealue + contentalue);
+                    Writeerror(titlevalue + contentvalue);
                     Dispose();
                 }
             }
             catch (Exception s)
             {
-                Xloginformation("错误" + s.Message);
+                Writeinfo("错误" + s.Message);
             }
         }
         /// <summary>
         /// Runs off the UI thread, so Close is marshalled to the form's thread when a handle
         /// exists.
         /// </summary>
-        private void ShowRecv(Object source, System.Timers.ElapsedEventArgs e)
+        private void Closewindow(Object source, System.Timers.ElapsedEventArgs e)
         {
             if (this.IsHandleCreated)
             {
@@ -269,34 +269,34 @@ namespace CountDemo
         /// <summary>
         /// The close button at the top right counts as "no".
         /// </summary>
-        private void Xbutton3_Click(object sender, EventArgs e)
+        private void Closebutton_Click(object sender, EventArgs e)
         {
-            Xreturn = false;
+            result = false;
             Close();
-            Xloginformation("关闭窗体按钮按下");
+            Writeinfo("关闭窗体按钮按下");
 
         }
         /// <summary>
         /// The first button: confirm, close or reconnect, depending on the kind of pop-up.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void Confirmbutton_Click(object sender, EventArgs e)
         {
-            Xreturn = true;
+            result = true;
             Close();
-            Xloginformation("确定按钮按下");
+            Writeinfo("确定按钮按下");
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void Cancelbutton_Click(object sender, EventArgs e)
         {
-            Xreturn = false;
+            result = false;
             Close();
-            Xloginformation("取消按钮按下");
+            Writeinfo("取消按钮按下");
         }
         #region Log4net
         private static readonly log4net.ILog Loginformation = log4net.LogManager.GetLogger("loginfo");
         /// <summary>
         /// Every info entry carries the same prefix, so pop-up events can be picked out in the log.
         /// </summary>
-        private static void Xloginformation(string info)
+        private static void Writeinfo(string info)
         {
             if (Loginformation.IsInfoEnabled)
             {
@@ -306,7 +306,7 @@ namespace CountDemo
         /// <summary>
         /// Each pop-up's title and text are logged at error level through the "logerror" logger.
         /// </summary>
-        private void Xlogerrors(string info)
+        private void Writeerror(string info)
         {
             if (Logerrors.IsErrorEnabled)
             {
@@ -329,115 +329,115 @@ namespace CountDemo
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(弹窗));
-            bxo2 = new Label();
-            Xm1 = new Button();
-            Xm2 = new Button();
-            Bx0 = new Button();
-            Pox1 = new PictureBox();
-            bxo1 = new Label();
-            Xpanel1 = new Panel();
-            Xpanel2 = new Panel();
-            ((System.ComponentModel.ISupportInitialize)Pox1).BeginInit();
-            Xpanel1.SuspendLayout();
-            Xpanel2.SuspendLayout();
+            Contentlabel = new Label();
+            Confirmbutton = new Button();
+            Cancelbutton = new Button();
+            Closebutton = new Button();
+            Iconbox = new PictureBox();
+            Titlelabel = new Label();
+            Titlepanel = new Panel();
+            Buttonpanel = new Panel();
+            ((System.ComponentModel.ISupportInitialize)Iconbox).BeginInit();
+            Titlepanel.SuspendLayout();
+            Buttonpanel.SuspendLayout();
             SuspendLayout();
             // 
-            // bxo2
+            // Contentlabel
             // 
-            bxo2.Anchor = AnchorStyles.None;
-            bxo2.BackColor = Color.Transparent;
-            bxo2.Font = new Font("楷体", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 134);
-            bxo2.ForeColor = Color.Black;
-            bxo2.Location = new Point(8, 71);
-            bxo2.Name = "bxo2";
-            bxo2.Size = new Size(499, 135);
-            bxo2.TabIndex = 43;
-            bxo2.Text = "信息";
+            Contentlabel.Anchor = AnchorStyles.None;
+            Contentlabel.BackColor = Color.Transparent;
+            Contentlabel.Font = new Font("楷体", 15.75F, FontStyle.Regular, GraphicsUnit.Point, 134);
+            Contentlabel.ForeColor = Color.Black;
+            Contentlabel.Location = new Point(8, 71);
+            Contentlabel.Name = "Contentlabel";
+            Contentlabel.Size = new Size(499, 135);
+            Contentlabel.TabIndex = 43;
+            Contentlabel.Text = "信息";
             // 
-            // Xm1
+            // Confirmbutton
             // 
-            Xm1.BackColor = Color.IndianRed;
-            Xm1.FlatAppearance.BorderColor = Color.Blue;
-            Xm1.FlatAppearance.MouseDownBackColor = Color.Lime;
-            Xm1.FlatAppearance.MouseOverBackColor = Color.Red;
-            Xm1.FlatStyle = FlatStyle.Flat;
-            Xm1.Location = new Point(111, 3);
-            Xm1.Name = "Xm1";
-            Xm1.Size = new Size(107, 36);
-            Xm1.TabIndex = 45;
-            Xm1.Text = "确认";
-            Xm1.UseVisualStyleBackColor = false;
-            Xm1.Click += button1_Click;
+            Confirmbutton.BackColor = Color.IndianRed;
+            Confirmbutton.FlatAppearance.BorderColor = Color.Blue;
+            Confirmbutton.FlatAppearance.MouseDownBackColor = Color.Lime;
+            Confirmbutton.FlatAppearance.MouseOverBackColor = Color.Red;
+            Confirmbutton.FlatStyle = FlatStyle.Flat;
+            Confirmbutton.Location = new Point(111, 3);
+            Confirmbutton.Name = "Confirmbutton";
+            Confirmbutton.Size = new Size(107, 36);
+            Confirmbutton.TabIndex = 45;
+            Confirmbutton.Text = "确认";
+            Confirmbutton.UseVisualStyleBackColor = false;
+            Confirmbutton.Click += Confirmbutton_Click;
             // 
-            // Xm2
+            // Cancelbutton
             // 
-            Xm2.BackColor = Color.IndianRed;
-            Xm2.FlatAppearance.BorderColor = Color.Blue;
-            Xm2.FlatAppearance.MouseDownBackColor = Color.Lime;
-            Xm2.FlatAppearance.MouseOverBackColor = Color.Red;
-            Xm2.FlatStyle = FlatStyle.Flat;
-            Xm2.Location = new Point(289, 4);
-            Xm2.Name = "Xm2";
-            Xm2.Size = new Size(107, 36);
-            Xm2.TabIndex = 47;
-            Xm2.Text = "取消";
-            Xm2.UseVisualStyleBackColor = false;
-            Xm2.Click += button2_Click;
+            Cancelbutton.BackColor = Color.IndianRed;
+            Cancelbutton.FlatAppearance.BorderColor = Color.Blue;
+            Cancelbutton.FlatAppearance.MouseDownBackColor = Color.Lime;
+            Cancelbutton.FlatAppearance.MouseOverBackColor = Color.Red;
+            Cancelbutton.FlatStyle = FlatStyle.Flat;
+            Cancelbutton.Location = new Point(289, 4);
+            Cancelbutton.Name = "Cancelbutton";
+            Cancelbutton.Size = new Size(107, 36);
+            Cancelbutton.TabIndex = 47;
+            Cancelbutton.Text = "取消";
+            Cancelbutton.UseVisualStyleBackColor = false;
+            Cancelbutton.Click += Cancelbutton_Click;
             // 
-            // Bx0
+            // Closebutton
             // 
-            Bx0.BackColor = Color.Transparent;
-            Bx0.BackgroundImage = (Image)resources.GetObject("Bx0.BackgroundImage");
-            Bx0.BackgroundImageLayout = ImageLayout.Center;
-            Bx0.FlatAppearance.BorderSize = 0;
-            Bx0.FlatStyle = FlatStyle.Flat;
-            Bx0.Location = new Point(453, 6);
-            Bx0.Name = "Bx0";
-            Bx0.Size = new Size(53, 45);
-            Bx0.TabIndex = 46;
-            Bx0.UseVisualStyleBackColor = false;
-            Bx0.Click += Xbutton3_Click;
+            Closebutton.BackColor = Color.Transparent;
+            Closebutton.BackgroundImage = (Image)resources.GetObject("Closebutton.BackgroundImage");
+            Closebutton.BackgroundImageLayout = ImageLayout.Center;
+            Closebutton.FlatAppearance.BorderSize = 0;
+            Closebutton.FlatStyle = FlatStyle.Flat;
+            Closebutton.Location = new Point(453, 6);
+            Closebutton.Name = "Closebutton";
+            Closebutton.Size = new Size(53, 45);
+            Closebutton.TabIndex = 46;
+            Closebutton.UseVisualStyleBackColor = false;
+            Closebutton.Click += Closebutton_Click;
             // 
-            // Pox1
+            // Iconbox
             // 
-            Pox1.BackgroundImage = (Image)resources.GetObject("Pox1.BackgroundImage");
-            Pox1.BackgroundImageLayout = ImageLayout.Zoom;
-            Pox1.Cursor = Cursors.Default;
-            Pox1.Location = new Point(11, 6);
-            Pox1.Name = "Pox1";
-            Pox1.Size = new Size(55, 42);
-            Pox1.TabIndex = 44;
-            Pox1.TabStop = false;
+            Iconbox.BackgroundImage = (Image)resources.GetObject("Iconbox.BackgroundImage");
+            Iconbox.BackgroundImageLayout = ImageLayout.Zoom;
+            Iconbox.Cursor = Cursors.Default;
+            Iconbox.Location = new Point(11, 6);
+            Iconbox.Name = "Iconbox";
+            Iconbox.Size = new Size(55, 42);
+            Iconbox.TabIndex = 44;
+            Iconbox.TabStop = false;
             // 
-            // bxo1
+            // Titlelabel
             // 
-            bxo1.AutoSize = true;
-            bxo1.Font = new Font("楷体", 18F, FontStyle.Bold, GraphicsUnit.Point, 134);
-            bxo1.ForeColor = Color.Black;
-            bxo1.Location = new Point(86, 24);
-            bxo1.Name = "bxo1";
-            bxo1.Size = new Size(60, 24);
-            bxo1.TabIndex = 42;
-            bxo1.Text = "提示";
+            Titlelabel.AutoSize = true;
+            Titlelabel.Font = new Font("楷体", 18F, FontStyle.Bold, GraphicsUnit.Point, 134);
+            Titlelabel.ForeColor = Color.Black;
+            Titlelabel.Location = new Point(86, 24);
+            Titlelabel.Name = "Titlelabel";
+            Titlelabel.Size = new Size(60, 24);
+            Titlelabel.TabIndex = 42;
+            Titlelabel.Text = "提示";
             // 
-            // Xpanel1
+            // Titlepanel
             // 
-            Xpanel1.Controls.Add(Pox1);
-            Xpanel1.Controls.Add(bxo1);
-            Xpanel1.Controls.Add(Bx0);
-            Xpanel1.Location = new Point(1, 2);
-            Xpanel1.Name = "Xpanel1";
-            Xpanel1.Size = new Size(517, 58);
-            Xpanel1.TabIndex = 48;
+            Titlepanel.Controls.Add(Iconbox);
+            Titlepanel.Controls.Add(Titlelabel);
+            Titlepanel.Controls.Add(Closebutton);
+            Titlepanel.Location = new Point(1, 2);
+            Titlepanel.Name = "Titlepanel";
+            Titlepanel.Size = new Size(517, 58);
+            Titlepanel.TabIndex = 48;
             // 
-            // Xpanel2
+            // Buttonpanel
             // 
-            Xpanel2.Controls.Add(Xm1);
-            Xpanel2.Controls.Add(Xm2);
-            Xpanel2.Location = new Point(1, 220);
-            Xpanel2.Name = "Xpanel2";
-            Xpanel2.Size = new Size(517, 43);
-            Xpanel2.TabIndex = 49;
+            Buttonpanel.Controls.Add(Confirmbutton);
+            Buttonpanel.Controls.Add(Cancelbutton);
+            Buttonpanel.Location = new Point(1, 220);
+            Buttonpanel.Name = "Buttonpanel";
+            Buttonpanel.Size = new Size(517, 43);
+            Buttonpanel.TabIndex = 49;
             // 
             // 弹窗
             // 
@@ -445,19 +445,19 @@ namespace CountDemo
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.LightSteelBlue;
             ClientSize = new Size(519, 263);
-            Controls.Add(Xpanel2);
-            Controls.Add(Xpanel1);
-            Controls.Add(bxo2);
+            Controls.Add(Buttonpanel);
+            Controls.Add(Titlepanel);
+            Controls.Add(Contentlabel);
             FormBorderStyle = FormBorderStyle.None;
             Name = "弹窗";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Form2";
             TopMost = true;
             Load += 弹窗_Load;
-            ((System.ComponentModel.ISupportInitialize)Pox1).EndInit();
-            Xpanel1.ResumeLayout(false);
-            Xpanel1.PerformLayout();
-            Xpanel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)Iconbox).EndInit();
+            Titlepanel.ResumeLayout(false);
+            Titlepanel.PerformLayout();
+            Buttonpanel.ResumeLayout(false);
             ResumeLayout(false);
         }
 
