@@ -24,7 +24,7 @@ namespace keyboard
         {
             try
             {
-                Process[] TabTipProcess = Process.GetProcessesByName(Path.GetFileNameWithoutExtension("TabTip"));
+                Process[] TabTipProcess = Process.GetProcessesByName("TabTip");
                 foreach (Process p in TabTipProcess)
                 {
                     // Each old copy is ended here and waited for, so none is left running, and no
@@ -85,8 +85,7 @@ namespace keyboard
         {
             try
             {
-                IntPtr hwnd = new IntPtr();
-                hwnd = FindWindow("IPTip_Main_Window", null);
+                IntPtr hwnd = FindWindow("IPTip_Main_Window", null);
 
                 // IntPtr.Zero means no window of that class exists, so nothing is sent.
                 if (hwnd == IntPtr.Zero)
@@ -113,7 +112,7 @@ namespace keyboard
                 // so the rest are still ended, and each is disposed.
                 Task task = new Task(() =>
                 {
-                    Process[] TabTipProcess = Process.GetProcessesByName(Path.GetFileNameWithoutExtension("TabTip"));
+                    Process[] TabTipProcess = Process.GetProcessesByName("TabTip");
                     foreach (Process p in TabTipProcess)
                     {
                         try
