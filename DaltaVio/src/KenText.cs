@@ -72,18 +72,18 @@ namespace DaltaVio
         private void EventInit()
         {
             //添加单击事件
-            this.Click += new System.EventHandler(this.OnKeyBordNum);
+            this.Click += new System.EventHandler(this.KenText_Click);
         }
         /// <summary>
         /// 响应单击事件，可以根据事件需求继续添加方法
         /// </summary>
         /// <param name="obj"></param>
         /// <param name="e"></param>
-        private void OnKeyBordNum(object obj, EventArgs e)
+        private void KenText_Click(object obj, EventArgs e)
         {
             // Stays 0 when Datatype matches no case, for example Keydatatype.Null, and the keypad
             // receives 0.
-            int key = 0;//键盘数值类型
+            int numberType = 0;//键盘数值类型
 
             // Stays 0 for Decimalt.Null or any other unlisted value.
             int retaindecimal = 0;//保留小数点数值
@@ -95,13 +95,13 @@ namespace DaltaVio
                 {
 
                     case Keydatatype.Floating:
-                        key = 2;//浮点类型
+                        numberType = 2;//浮点类型
                         break;
                     case Keydatatype.Integer:
-                        key = 3;//整数类型
+                        numberType = 3;//整数类型
                         break;
                     case Keydatatype.String:
-                        key = 4;//字符串类型
+                        numberType = 4;//字符串类型
                         break;
 
                 }
@@ -126,7 +126,7 @@ namespace DaltaVio
                 keybordNum.minVal = _minValue;
                 keybordNum.maxVal = _maxValue;
                 keybordNum.inTxt = this;//赋值
-                keybordNum.numervalue = key;
+                keybordNum.numberType = numberType;
                 keybordNum.Keepfigures = retaindecimal;
                 keybordNum.ShowDialog();
                 keybordNum.Dispose();

@@ -27,7 +27,7 @@ namespace DaltaVio
         /// <summary>
         /// 数值类型: 2 floating point, 3 integer, 4 string, 0 none; 4 and 0 take the text as typed.
         /// </summary>
-        public int numervalue;
+        public int numberType;
         /// <summary>
         /// 保留小数点位数 of a floating-point value, 1 to 4; 0 keeps the text as typed.
         /// </summary>
@@ -69,20 +69,20 @@ namespace DaltaVio
         private void button15_MouseDown(object sender, MouseEventArgs e)
         {
             string text = NumTxt.Text;
-            if (numervalue == 2 || numervalue == 3)
+            if (numberType == 2 || numberType == 3)
             {
                 NumberStyles style = NumberStyles.AllowLeadingSign;
-                if (numervalue == 2)
+                if (numberType == 2)
                 {
                     style |= NumberStyles.AllowDecimalPoint;
                 }
                 decimal value;
                 if (!decimal.TryParse(text, style, CultureInfo.InvariantCulture, out value) || value < minVal || value > maxVal)
                 {
-                    MessageBox.Show("请输入" + minVal + "到" + maxVal + "之间的" + (numervalue == 2 ? "数" : "整数"), "输入超出范围");
+                    MessageBox.Show("请输入" + minVal + "到" + maxVal + "之间的" + (numberType == 2 ? "数" : "整数"), "输入超出范围");
                     return;
                 }
-                if (numervalue == 2 && Keepfigures > 0)
+                if (numberType == 2 && Keepfigures > 0)
                 {
                     value = Math.Round(value, Keepfigures, MidpointRounding.AwayFromZero);
                     text = value.ToString("F" + Keepfigures, CultureInfo.InvariantCulture);
