@@ -852,7 +852,7 @@ namespace DaltaVio
             this.Name = "Letterkeyboard";
             this.Text = "字母键盘";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.KeybordNum_Load);
+            this.Load += new System.EventHandler(this.Letterkeyboard_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -18,8 +18,8 @@ namespace DaltaVio
         public object inTxt = null;
         KenText tt;
         string value;
-        bool Uper;
-        private void KeybordNum_Load(object sender, EventArgs e)
+        bool Upper;
+        private void Letterkeyboard_Load(object sender, EventArgs e)
         {
             tt = (KenText)inTxt;
             NumTxt.Text = tt.Text;
@@ -38,8 +38,7 @@ namespace DaltaVio
         /// </summary>
         internal static Point Beside(Form form, KenText tt)
         {
-            Point p = new Point(0, 0);
-            p = tt.PointToScreen(p);
+            Point p = tt.PointToScreen(new Point(0, 0));
 
             int x = p.X;
             int y = p.Y;
@@ -87,7 +86,7 @@ namespace DaltaVio
         /// </summary>
         void key(string name)
         {
-            var t = Task.Run(async () => {
+            Task.Run(async () => {
                 BeginInvoke(new Action(() =>
                 {
                     SendKeys.Send(name);
@@ -130,7 +129,7 @@ namespace DaltaVio
                     // text is sent as it is; "q" upper-cases to "Q".
                     temp = button.Text;
                 }
-               if (Uper == true) 
+               if (Upper == true) 
                 {
                     temp1 = temp.ToUpper();
                 }
@@ -204,7 +203,7 @@ namespace DaltaVio
                 XS24.Text = "B";
                 XS25.Text = "N";
                 XS26.Text = "M";
-                Uper = true;
+                Upper = true;
             }
             if (value == "小写")
             {
@@ -235,7 +234,7 @@ namespace DaltaVio
                 XS24.Text = "b";
                 XS25.Text = "n";
                 XS26.Text = "m";
-                Uper = false;
+                Upper = false;
             }
         }
     }
